@@ -10,7 +10,7 @@ namespace MINERO
         //连接对象
         public DbConnection Connection = null;
         //字符串
-        private string sConnectString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\user.mdb;jet OleDB:Database Password=<database-password>";
+        private string sConnectString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\user.mdb;jet OleDB:Database Password=" + PassValue.UserMima;
 
 
 

@@ -28,6 +28,7 @@ namespace MINERO
         public static string LoginTime = "";
         public static string 题库 = "";
         public static string DataMima = "";
+        public static string UserMima = "";
 
         public static string Path = "";
 
